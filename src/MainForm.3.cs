@@ -5,12 +5,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using Telvetia.Library.Persistent;
-using Telvetia.Library.Persistent.Storage;
-using Telvetia.Library.Common;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports;
-using Telvetia.Library.Reporting;
 
 namespace Telvetia.Application.Accounting.Personal
 {

@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.IO;
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -15,12 +14,10 @@ using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars;
-using DevExpress.LookAndFeel;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraPrinting;
 using DevExpress.Data;
 using Telvetia.Library.License;
 using Telvetia.Application.Accounting.Personal.Properties;
@@ -425,7 +422,6 @@ namespace Telvetia.Application.Accounting.Personal
             // The account ID is passed as a data source index, so each account's ID must equal its
             // position in the account list.
             int rowindex = viewAccount.GetRowHandle(accountid);
-            decimal accInitBalance = Convert.ToDecimal(viewAccount.GetRowCellValue(rowindex, colInitBalance));
             decimal accCurrBalance = Convert.ToDecimal(viewAccount.GetRowCellValue(rowindex, colCurrBalance));
             string acctype = Convert.ToString(viewAccount.GetRowCellValue(rowindex, colAccType));
 
@@ -433,13 +429,11 @@ namespace Telvetia.Application.Accounting.Personal
             switch (acctype)
             {
                 case "Debit":
-                    viewAccount.SetRowCellValue(rowindex, colCurrBalance,
-                        accInitBalance + accCurrBalance + debit - credit);
+                    viewAccount.SetRowCellValue(rowindex, colCurrBalance, accCurrBalance + debit - credit);
                     break;
 
                 case "Credit":
-                    viewAccount.SetRowCellValue(rowindex, colCurrBalance,
-                        accInitBalance + accCurrBalance - debit + credit);
+                    viewAccount.SetRowCellValue(rowindex, colCurrBalance, accCurrBalance - debit + credit);
                     break;
             }
 
@@ -450,11 +444,11 @@ namespace Telvetia.Application.Accounting.Personal
         {
             int rowCount;
 
-            // Clear all balance currently displayed in account view
+            // Start every account at its initial balance
             rowCount = viewAccount.RowCount;
             for (int r = 0; r < rowCount; r++)
             {
-                viewAccount.SetRowCellValue(r, colCurrBalance, 0);
+                viewAccount.SetRowCellValue(r, colCurrBalance, viewAccount.GetRowCellValue(r, colInitBalance));
             }
 
             // Process all journal entry into account balance
@@ -696,10 +690,12 @@ namespace Telvetia.Application.Accounting.Personal
 
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
-                    LoadData(dlg.FileName);
-                    // DataFile is set even when LoadData failed, so a later save overwrites the
-                    // chosen file with whatever data is then loaded.
-                    Settings.Default.DataFile = dlg.FileName;
+                    // DataFile is set only when LoadData succeeded, so a file that could not be
+                    // read is never overwritten by a later save.
+                    if (LoadData(dlg.FileName))
+                    {
+                        Settings.Default.DataFile = dlg.FileName;
+                    }
                 }
             }
         }
@@ -723,10 +719,13 @@ namespace Telvetia.Application.Accounting.Personal
 
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
-                    SaveData(dlg.FileName);
-                    // DataFile is set even when an export format was chosen. Later saves on close
-                    // and before reports then write that export again, not the .daf data.
-                    Settings.Default.DataFile = dlg.FileName;
+                    // DataFile is set only when the file was saved as data, so an export never
+                    // replaces the data file that later saves and reports use.
+                    string[] exports = { ".xls", ".xlsx", ".pdf", ".csv", ".html", ".mht", ".rtf", ".txt" };
+                    if (SaveData(dlg.FileName) && Array.IndexOf(exports, Path.GetExtension(dlg.FileName)) < 0)
+                    {
+                        Settings.Default.DataFile = dlg.FileName;
+                    }
                 }
             }
         }

@@ -1,0 +1,386 @@
+// Stand-in for what the DevExpress grid views draw: a DataGridView for grid and banded views (band
+// captions, preview lines, footer sums, lookup and combo cells) and a panel of cards for card views.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.Card;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    /// <summary>Shows a view's columns over a list of rows (the grid's BindingSource or a level's detail rows).</summary>
+    internal abstract class ViewDisplay : Panel
+    {
+        protected ViewDisplay(BaseView view)
+        {
+            View = view;
+            Dock = DockStyle.Fill;
+        }
+
+        protected BaseView View { get; }
+        protected IList List { get; private set; }
+
+        public void Bind(IList list)
+        {
+            IBindingList old = List as IBindingList;
+            if (old != null) old.ListChanged -= OnListChanged;
+            List = list;
+            IBindingList rows = list as IBindingList;
+            if (rows != null) rows.ListChanged += OnListChanged;
+            Reload();
+        }
+
+        /// <summary>Shows the rows as they now are.</summary>
+        public abstract void Reload();
+
+        /// <summary>Ends the edit of the current row; raises RowUpdated when the user changed it.</summary>
+        public virtual void Commit() { }
+
+        protected abstract void OnListChanged(object sender, ListChangedEventArgs e);
+    }
+
+    internal class GridDisplay : ViewDisplay
+    {
+        private const int PreviewHeight = 18;
+        private readonly DataGridView grid = new DataGridView
+        {
+            Dock = DockStyle.Fill,
+            AutoGenerateColumns = false,
+            AllowUserToAddRows = false,
+            AllowUserToDeleteRows = false,
+            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
+            BackgroundColor = SystemColors.Window,
+            BorderStyle = BorderStyle.None,
+            RowHeadersWidth = 24
+        };
+        private readonly Panel bands = new Panel { Dock = DockStyle.Top, Height = 22 };
+        private readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 22 };
+        private readonly ComboBox picker = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Visible = false };
+        private Action picked;
+        private bool dirty;
+
+        public GridDisplay(GridView view) : base(view)
+        {
+            foreach (GridColumn column in view.VisibleColumns) grid.Columns.Add(NewColumn(column));
+            grid.DataError += delegate { };
+            grid.CellFormatting += ShowText;
+            grid.CellClick += Pick;
+            grid.Controls.Add(picker);
+            picker.SelectionChangeCommitted += delegate
+            {
+                picked();
+                dirty = true;
+            };
+            picker.DropDownClosed += delegate { picker.Visible = false; };
+            grid.CurrentCellDirtyStateChanged += delegate { dirty |= grid.IsCurrentCellDirty; };
+            grid.RowValidated += delegate
+            {
+                if (!dirty) return;
+                dirty = false;
+                BeginInvoke((Action)View.RaiseRowUpdated);
+            };
+            grid.DataBindingComplete += delegate { SetRowHeights(); };
+            grid.CellPainting += PaintCell;
+            grid.RowPostPaint += PaintPreview;
+            grid.ColumnWidthChanged += delegate { bands.Invalidate(); footer.Invalidate(); };
+            grid.Scroll += delegate { bands.Invalidate(); footer.Invalidate(); };
+            view.OptionsView.Changed += delegate { SetRowHeights(); };
+            bands.Paint += PaintBands;
+            footer.Paint += PaintFooter;
+            Controls.Add(grid);
+            if (view is BandedGridView) Controls.Add(bands);
+            if (view.OptionsView.ShowFooter) Controls.Add(footer);
+        }
+
+        private GridView GridView
+        {
+            get { return (GridView)View; }
+        }
+
+        private int LineHeight
+        {
+            get { return grid.Font.Height + 9; }
+        }
+
+        private bool Preview
+        {
+            get { return GridView.OptionsView.ShowPreview && !string.IsNullOrEmpty(GridView.PreviewFieldName); }
+        }
+
+        public override void Reload()
+        {
+            if (grid.DataSource != List) grid.DataSource = List;
+            grid.Invalidate();
+            footer.Invalidate();
+        }
+
+        public override void Commit()
+        {
+            BindingSource source = List as BindingSource;
+            if (source == null) return;
+            grid.EndEdit();
+            // A new row left empty is dropped, as an untouched new row is.
+            DataRowView row = source.Current as DataRowView;
+            if (row != null && row.IsNew && row.Row.ItemArray.All(v => v is DBNull)) source.CancelEdit();
+            else source.EndEdit();
+            if (!dirty) return;
+            dirty = false;
+            View.RaiseRowUpdated();
+        }
+
+        protected override void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            footer.Invalidate();
+        }
+
+        /// <summary>Whether the editor shows a text for each value and edits by picking from a list.</summary>
+        internal static bool HasChoices(RepositoryItem edit)
+        {
+            return edit is RepositoryItemLookUpEdit || edit is RepositoryItemComboBox || edit is RepositoryItemImageComboBox;
+        }
+
+        /// <summary>The values the editor offers, each with its text.</summary>
+        private static List<KeyValuePair<object, string>> Choices(RepositoryItem edit)
+        {
+            if (edit is RepositoryItemLookUpEdit lookup) return lookup.GetRows();
+            IEnumerable<KeyValuePair<object, string>> items = edit is RepositoryItemImageComboBox images
+                ? images.Items.Select(i => new KeyValuePair<object, string>(i.Value, i.Description))
+                : ((RepositoryItemComboBox)edit).Items.Select(i => new KeyValuePair<object, string>(i, Convert.ToString(i)));
+            return items.ToList();
+        }
+
+        private static DataGridViewColumn NewColumn(GridColumn column)
+        {
+            DataGridViewColumn cell = new DataGridViewTextBoxColumn
+            {
+                DataPropertyName = column.FieldName,
+                HeaderText = column.Header,
+                FillWeight = column.Width,
+                ReadOnly = HasChoices(column.ColumnEdit),
+                Tag = column
+            };
+            if (column.ColumnEdit is RepositoryItemDateEdit) cell.DefaultCellStyle.Format = "d";
+            if (column.ColumnEdit is RepositoryItemCalcEdit)
+            {
+                cell.DefaultCellStyle.Format = "N2";
+                cell.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            }
+            return cell;
+        }
+
+        private void ShowText(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            RepositoryItem edit = ((GridColumn)grid.Columns[e.ColumnIndex].Tag).ColumnEdit;
+            if (!HasChoices(edit)) return;
+            e.Value = edit.GetDisplayText(e.Value);
+            e.FormattingApplied = true;
+        }
+
+        /// <summary>Opens the list of a lookup or combo cell over it; picking sets the row's value.</summary>
+        private void Pick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            GridColumn column = (GridColumn)grid.Columns[e.ColumnIndex].Tag;
+            if (!HasChoices(column.ColumnEdit)) return;
+            List<KeyValuePair<object, string>> choices = Choices(column.ColumnEdit);
+            DataRowView row = (DataRowView)grid.Rows[e.RowIndex].DataBoundItem;
+            picked = () => row[column.FieldName] = choices[picker.SelectedIndex].Key;
+            picker.Items.Clear();
+            picker.Items.AddRange(choices.Select(c => c.Value).ToArray());
+            picker.SelectedIndex = choices.FindIndex(c => Convert.ToString(c.Key) == Convert.ToString(row[column.FieldName]));
+            Rectangle bounds = grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            picker.SetBounds(bounds.X, bounds.Y, bounds.Width, picker.Height);
+            picker.DropDownWidth = Math.Max(bounds.Width, 180);
+            picker.Visible = true;
+            picker.Focus();
+            picker.DroppedDown = true;
+        }
+
+        private void SetRowHeights()
+        {
+            int height = LineHeight + (Preview ? PreviewHeight : 0);
+            grid.RowTemplate.Height = height;
+            foreach (DataGridViewRow row in grid.Rows) row.Height = height;
+        }
+
+        /// <summary>The bounds of count columns from first, as the grid shows them, in a strip of that height.</summary>
+        private Rectangle ColumnBounds(int first, int count, int height)
+        {
+            int x = (grid.RowHeadersVisible ? grid.RowHeadersWidth : 0) - grid.HorizontalScrollingOffset, width = 0;
+            for (int i = 0; i < first + count; i++)
+            {
+                if (i < first) x += grid.Columns[i].Width;
+                else width += grid.Columns[i].Width;
+            }
+            return new Rectangle(x, 0, width - 1, height - 1);
+        }
+
+        /// <summary>Draws a cell's text on one line at the top of its row, above any preview line.</summary>
+        private void PaintCell(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+            using (Brush back = new SolidBrush(selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor))
+            {
+                e.Graphics.FillRectangle(back, e.CellBounds);
+            }
+            e.Paint(e.CellBounds, DataGridViewPaintParts.Border);
+            Rectangle bounds = new Rectangle(e.CellBounds.X + 2, e.CellBounds.Y, e.CellBounds.Width - 4, LineHeight);
+            TextRenderer.DrawText(e.Graphics, Convert.ToString(e.FormattedValue), e.CellStyle.Font, bounds,
+                selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, TextFormatFlags.SingleLine
+                | TextFormatFlags.EndEllipsis | TextFormatFlags.VerticalCenter
+                | (e.CellStyle.Alignment == DataGridViewContentAlignment.MiddleRight ? TextFormatFlags.Right : 0));
+            e.Handled = true;
+        }
+
+        private void PaintPreview(object sender, DataGridViewRowPostPaintEventArgs e)
+        {
+            DataRowView row = grid.Rows[e.RowIndex].DataBoundItem as DataRowView;
+            if (!Preview || row == null) return;
+            int left = e.RowBounds.Left + grid.RowHeadersWidth;
+            Rectangle bounds = new Rectangle(left, e.RowBounds.Bottom - PreviewHeight, e.RowBounds.Right - left, PreviewHeight - 1);
+            e.Graphics.FillRectangle(SystemBrushes.Window, bounds);
+            TextRenderer.DrawText(e.Graphics, Convert.ToString(row[GridView.PreviewFieldName]), grid.Font, bounds,
+                Color.SteelBlue, TextFormatFlags.EndEllipsis | TextFormatFlags.VerticalCenter);
+        }
+
+        private void PaintBands(object sender, PaintEventArgs e)
+        {
+            int first = 0;
+            foreach (GridBand band in ((BandedGridView)View).Bands)
+            {
+                int count = band.Columns.Count(c => c.Visible);
+                if (count == 0) continue;
+                Rectangle bounds = ColumnBounds(first, count, bands.Height);
+                first += count;
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, bounds);
+                TextRenderer.DrawText(e.Graphics, band.Caption, Font, bounds, ForeColor, TextFormatFlags.HorizontalCenter
+                    | TextFormatFlags.VerticalCenter);
+            }
+        }
+
+        private void PaintFooter(object sender, PaintEventArgs e)
+        {
+            for (int i = 0; i < grid.Columns.Count && List != null; i++)
+            {
+                GridColumn column = (GridColumn)grid.Columns[i].Tag;
+                if (!column.Summary.Any(s => s.SummaryType == SummaryItemType.Sum)) continue;
+                decimal sum = 0;
+                foreach (DataRowView row in List)
+                {
+                    object value = row[column.FieldName];
+                    if (!(value is DBNull)) sum += Convert.ToDecimal(value);
+                }
+                Rectangle bounds = ColumnBounds(i, 1, footer.Height);
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, bounds);
+                TextRenderer.DrawText(e.Graphics, sum.ToString("N2"), Font, bounds, ForeColor, TextFormatFlags.Right
+                    | TextFormatFlags.VerticalCenter);
+            }
+        }
+    }
+
+    internal class CardDisplay : ViewDisplay
+    {
+        private readonly FlowLayoutPanel cards = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
+        private readonly List<Action> showValues = new List<Action>();
+        private bool queued;
+
+        public CardDisplay(CardView view) : base(view)
+        {
+            Controls.Add(cards);
+        }
+
+        public override void Reload()
+        {
+            queued = false;
+            showValues.Clear();
+            cards.SuspendLayout();
+            while (cards.Controls.Count > 0) cards.Controls[0].Dispose();
+            int number = 0;
+            foreach (DataRowView row in View.Sort(List)) cards.Controls.Add(Card(row, ++number));
+            cards.ResumeLayout();
+        }
+
+        protected override void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemChanged)
+            {
+                showValues.ForEach(show => show());
+                return;
+            }
+            // Rows added, removed or reloaded: the cards are made again once the changes are done.
+            showValues.Clear();
+            if (queued || !IsHandleCreated) return;
+            queued = true;
+            BeginInvoke((Action)Reload);
+        }
+
+        /// <summary>A card: its caption, then a caption and an editor per visible column.</summary>
+        private Control Card(DataRowView row, int number)
+        {
+            TableLayoutPanel card = new TableLayoutPanel
+            {
+                ColumnCount = 2,
+                AutoSize = true,
+                BackColor = SystemColors.Window,
+                Margin = new Padding(6)
+            };
+            Label caption = new Label
+            {
+                Text = "Card " + number,
+                Dock = DockStyle.Fill,
+                BackColor = SystemColors.Control,
+                Font = new Font(Font, FontStyle.Bold)
+            };
+            card.Controls.Add(caption);
+            card.SetColumnSpan(caption, 2);
+            card.Enter += delegate
+            {
+                caption.BackColor = SystemColors.Highlight;
+                if (List == View.Source) View.Source.Position = View.Source.IndexOf(row);
+            };
+            card.Leave += delegate { caption.BackColor = SystemColors.Control; };
+            foreach (GridColumn column in View.VisibleColumns)
+            {
+                string field = column.FieldName;
+                RepositoryItemComboBox combo = column.ColumnEdit as RepositoryItemComboBox;
+                Control editor = combo == null ? new TextBox() : (Control)new ComboBox();
+                if (combo != null) ((ComboBox)editor).Items.AddRange(combo.Items.ToArray());
+                editor.Width = 160;
+                Action show = () =>
+                {
+                    if (!editor.Focused) editor.Text = Convert.ToString(row[field]);
+                };
+                show();
+                showValues.Add(show);
+                editor.Validated += delegate
+                {
+                    if (editor.Text == Convert.ToString(row[field])) return;
+                    try
+                    {
+                        row[field] = editor.Text == "" ? DBNull.Value : (object)editor.Text;
+                    }
+                    catch (ArgumentException)
+                    {
+                        editor.Text = Convert.ToString(row[field]);
+                        return;
+                    }
+                    View.RaiseRowUpdated();
+                };
+                card.Controls.Add(new Label { Text = column.Header + ":", AutoSize = true, Anchor = AnchorStyles.Left });
+                card.Controls.Add(editor);
+            }
+            return card;
+        }
+    }
+}
