@@ -55,7 +55,7 @@ namespace Telvetia.Application.Accounting.Personal.Tests
             Assert.Contains("<Account>Cash</Account>", File.ReadAllText(path));
 
             Settings.Default.DataFile = path;
-            form.Click("barNew");
+            form.ClickItem("barNew");
             Assert.Equal("", Settings.Default.DataFile);
             foreach (DataTable table in data.Tables) Assert.Equal(0, table.Rows.Count);
 
@@ -85,17 +85,22 @@ namespace Telvetia.Application.Accounting.Personal.Tests
         }
 
         [Fact]
-        public void OpenOfABadFileKeepsTheDataFile()
+        public void OpenTakesTheBookAndABadFileKeepsTheDataFile()
         {
             string path = Book("book.daf");
-            Settings.Default.DataFile = path;
+            data.Clear();
+            MainFormAccess.CloseDialogs(() => form.ClickItem("barOpen"), d => MainFormAccess.ChooseFile(d, path));
+            Assert.Equal(path, Settings.Default.DataFile);
+            Assert.Equal("Cash", data.Tables["Account"].Rows[0]["Account"]);
+
             string bad = Path.Combine(folder, "bad.daf");
             File.WriteAllText(bad, "not a book");
-
-            MainFormAccess.CloseDialogs(() => form.Click("barOpen"), d => MainFormAccess.ChooseFile(d, bad));
+            var texts = MainFormAccess.CloseDialogs(() => form.ClickItem("barOpen"), d => MainFormAccess.ChooseFile(d, bad));
+            form.Call("MainForm_FormClosing", form, new FormClosingEventArgs(CloseReason.UserClosing, false));
 
             Assert.Equal(path, Settings.Default.DataFile);
             Assert.Equal("not a book", File.ReadAllText(bad));
+            Assert.True(texts.Count > 1);
         }
 
         [Fact]
@@ -105,12 +110,12 @@ namespace Telvetia.Application.Accounting.Personal.Tests
             Settings.Default.DataFile = path;
             string csv = Path.Combine(folder, "journal.csv");
 
-            MainFormAccess.CloseDialogs(() => form.Click("barSave"), d => MainFormAccess.ChooseFile(d, csv));
+            MainFormAccess.CloseDialogs(() => form.ClickItem("barSave"), d => MainFormAccess.ChooseFile(d, csv));
             Assert.True(File.Exists(csv));
             Assert.Equal(path, Settings.Default.DataFile);
 
             string copy = Path.Combine(folder, "copy.daf");
-            MainFormAccess.CloseDialogs(() => form.Click("barSave"), d => MainFormAccess.ChooseFile(d, copy));
+            MainFormAccess.CloseDialogs(() => form.ClickItem("barSave"), d => MainFormAccess.ChooseFile(d, copy));
             Assert.Equal(copy, Settings.Default.DataFile);
         }
 
@@ -120,11 +125,11 @@ namespace Telvetia.Application.Accounting.Personal.Tests
             string path = Book("book.daf");
             data.Clear();
 
-            MainFormAccess.CloseDialogs(() => form.Click("barPersonalProfile"), d => d.Close());
+            MainFormAccess.CloseDialogs(() => form.ClickItem("barPersonalProfile"), d => d.Close());
             Assert.Equal("", Settings.Default.DataFile);
             Assert.Equal(0, data.Tables["Account"].Rows.Count);
 
-            MainFormAccess.CloseDialogs(() => form.Click("barPersonalProfile"), d =>
+            MainFormAccess.CloseDialogs(() => form.ClickItem("barPersonalProfile"), d =>
             {
                 MainFormAccess.Find<TextBox>(d).Text = path;
                 ((Button)d.AcceptButton).PerformClick();
@@ -140,14 +145,14 @@ namespace Telvetia.Application.Accounting.Personal.Tests
             Settings.Default.DataFile = path;
             Timer timer = form.Field<Timer>("timer");
 
-            form.Click("checkAutosave");
+            form.ClickItem("checkAutosave");
             Assert.True(timer.Enabled);
             Assert.Equal(600000, timer.Interval);
             data.Tables["Contact"].Rows.Add(1, "Bob");
             form.Call("timer_Tick", timer, EventArgs.Empty);
             Assert.Contains("Bob", File.ReadAllText(path));
 
-            form.Click("checkAutosave");
+            form.ClickItem("checkAutosave");
             Assert.False(timer.Enabled);
         }
     }

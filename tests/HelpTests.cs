@@ -11,7 +11,7 @@ namespace Telvetia.Application.Accounting.Personal.Tests
         {
             using (MainForm form = MainFormAccess.Create())
             {
-                var texts = MainFormAccess.CloseDialogs(() => form.Click("barInfo"));
+                var texts = MainFormAccess.CloseDialogs(() => form.ClickItem("barInfo"));
 
                 Assert.Contains("Fennevo Personal Accounting 1.0.0.0", texts);
             }

@@ -47,7 +47,7 @@ namespace Telvetia.Application.Accounting.Personal.Tests
         }
 
         /// <summary>Clicks a bar item (menu, toolbar or status bar) as a user does.</summary>
-        public static void Click(this MainForm form, string item)
+        public static void ClickItem(this MainForm form, string item)
         {
             object barItem = typeof(MainForm).GetField(item, Private).GetValue(form);
             try
@@ -99,15 +99,16 @@ namespace Telvetia.Application.Accounting.Personal.Tests
         /// <summary>Types the file name into an open or save file dialog and accepts it.</summary>
         public static void ChooseFile(Form dialog, string fileName)
         {
-            Find<ComboBox>(dialog).Text = fileName;
-            ((Button)dialog.AcceptButton).PerformClick();
+            Find<ComboBox>(dialog, c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+            Find<Button>(dialog, b => b.Text == "Open" || b.Text == "Save").PerformClick();
         }
 
-        public static T Find<T>(Control parent) where T : Control
+        public static T Find<T>(Control parent, Predicate<T> match = null) where T : Control
         {
             foreach (Control child in parent.Controls)
             {
-                T found = child as T ?? Find<T>(child);
+                T found = child as T;
+                if (found == null || (match != null && !match(found))) found = Find(child, match);
                 if (found != null) return found;
             }
             return null;
