@@ -30,6 +30,13 @@ namespace Telvetia.Application.Accounting.Personal
                 "Postal", typeof(string), "Phone", typeof(string), "Mobile", typeof(string),
                 "Email", typeof(string), "Company", typeof(string), "Position", typeof(string));
 
+            // Amounts and balances start at 0, so a row added in a grid can be posted and summed.
+            foreach (DataColumn column in new[] { journal.Columns["Debit"], journal.Columns["Credit"],
+                account.Columns["InitBalance"], account.Columns["CurrBalance"] })
+            {
+                column.DefaultValue = 0m;
+            }
+
             // The grid levels and the rule's account binding sources follow these relations from
             // a journal entry or a rule to the rows it names.
             Relations.Add("Received From", journal.Columns["FromID"], contact.Columns["ID"], false);

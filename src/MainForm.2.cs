@@ -180,7 +180,7 @@ namespace Telvetia.Application.Accounting.Personal
 		private void viewContact_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e)
 		{
 			ReorderDataView(viewContact, colContID);
-			gridAccount.RefreshDataSource();
+			gridContact.RefreshDataSource();
 		}
 		#endregion
 

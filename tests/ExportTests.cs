@@ -16,7 +16,7 @@ namespace Telvetia.Application.Accounting.Personal.Tests
         /// <summary>Saves a book of two journal rows through SaveData and returns the file written.</summary>
         static string Export(string extension)
         {
-            string path = Path.Combine(Path.GetTempPath(), "journal-" + Guid.NewGuid() + extension);
+            string path = Path.Combine(Path.GetTempPath(), "journal-export" + extension);
             using (MainForm form = MainFormAccess.Create())
             {
                 DataSet data = form.Field<DataSet>("accountingData");

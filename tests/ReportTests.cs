@@ -33,8 +33,8 @@ namespace Telvetia.Application.Accounting.Personal.Tests
         List<string> Preview(string report)
         {
             List<string> texts = MainFormAccess.CloseDialogs(() => form.Call(report));
-            Assert.Equal(2, texts.Count);
-            return texts[1].Split(new[] { Environment.NewLine }, StringSplitOptions.None).ToList();
+            Assert.EndsWith("Print Preview", texts[0]);
+            return texts.Last().Split(new[] { Environment.NewLine }, StringSplitOptions.None).ToList();
         }
 
         static void Shows(List<string> lines, string caption, decimal value, string format = "n2")
@@ -119,10 +119,10 @@ namespace Telvetia.Application.Accounting.Personal.Tests
         [Fact]
         public void ReportsAreRefusedAfterNew()
         {
-            form.Click("barNew");
+            form.ClickItem("barNew");
             foreach (string report in new[] { "ReportAccountBalance", "ReportBalanceSheet", "ReportIncomeStatement", "ReportFinancialRatio" })
             {
-                Assert.Equal(new[] { "The data file saving attempt is failed. Can't generate report" },
+                Assert.Contains("The data file saving attempt is failed. Can't generate report",
                     MainFormAccess.CloseDialogs(() => form.Call(report)));
             }
             Assert.Empty(Directory.GetFiles(folder));

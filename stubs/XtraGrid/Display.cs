@@ -43,8 +43,11 @@ namespace DevExpress.XtraGrid
         /// <summary>Shows the rows as they now are.</summary>
         public abstract void Reload();
 
-        /// <summary>Ends the edit of the current row; raises RowUpdated when the user changed it.</summary>
-        public virtual void Commit() { }
+        /// <summary>Ends the edit of the current row; a new row left empty is dropped.</summary>
+        public virtual void Commit()
+        {
+            View.EndEdit(true);
+        }
 
         protected abstract void OnListChanged(object sender, ListChangedEventArgs e);
     }
@@ -67,7 +70,6 @@ namespace DevExpress.XtraGrid
         private readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 22 };
         private readonly ComboBox picker = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Visible = false };
         private Action picked;
-        private bool dirty;
 
         public GridDisplay(GridView view) : base(view)
         {
@@ -75,19 +77,18 @@ namespace DevExpress.XtraGrid
             grid.DataError += delegate { };
             grid.CellFormatting += ShowText;
             grid.CellClick += Pick;
-            grid.Controls.Add(picker);
-            picker.SelectionChangeCommitted += delegate
+            grid.MouseDown += (s, e) =>
             {
-                picked();
-                dirty = true;
+                // A click on a row header makes that row the current one.
+                DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader) grid.CurrentCell = grid[0, hit.RowIndex];
             };
+            grid.Controls.Add(picker);
+            picker.SelectionChangeCommitted += delegate { picked(); };
             picker.DropDownClosed += delegate { picker.Visible = false; };
-            grid.CurrentCellDirtyStateChanged += delegate { dirty |= grid.IsCurrentCellDirty; };
-            grid.RowValidated += delegate
+            grid.CellValueChanged += (s, e) =>
             {
-                if (!dirty) return;
-                dirty = false;
-                BeginInvoke((Action)View.RaiseRowUpdated);
+                if (e.RowIndex >= 0) Updated((DataRowView)grid.Rows[e.RowIndex].DataBoundItem);
             };
             grid.DataBindingComplete += delegate { SetRowHeights(); };
             grid.CellPainting += PaintCell;
@@ -109,7 +110,7 @@ namespace DevExpress.XtraGrid
 
         private int LineHeight
         {
-            get { return grid.Font.Height + 9; }
+            get { return LineHeightOf(grid); }
         }
 
         private bool Preview
@@ -126,21 +127,37 @@ namespace DevExpress.XtraGrid
 
         public override void Commit()
         {
-            BindingSource source = List as BindingSource;
-            if (source == null) return;
             grid.EndEdit();
-            // A new row left empty is dropped, as an untouched new row is.
-            DataRowView row = source.Current as DataRowView;
-            if (row != null && row.IsNew && row.Row.ItemArray.All(v => v is DBNull)) source.CancelEdit();
-            else source.EndEdit();
-            if (!dirty) return;
-            dirty = false;
-            View.RaiseRowUpdated();
+            View.EndEdit(true);
+        }
+
+        /// <summary>A value of the row was edited: its edit is ended and RowUpdated raised, once the grid is done.</summary>
+        private void Updated(DataRowView row)
+        {
+            BeginInvoke((Action)(() =>
+            {
+                row.EndEdit();
+                View.RaiseRowUpdated();
+            }));
         }
 
         protected override void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            // Mono's grid adds a second row when a new row is ended; showing the list afresh drops it.
+            BindingSource source = List as BindingSource;
+            if (source != null && grid.Rows.Count > source.Count) BeginInvoke((Action)(() =>
+            {
+                int first = grid.FirstDisplayedScrollingRowIndex;
+                source.ResetBindings(false);
+                if (first >= 0 && first < grid.Rows.Count) grid.FirstDisplayedScrollingRowIndex = first;
+            }));
             footer.Invalidate();
+        }
+
+        /// <summary>The height of a row's line of cells.</summary>
+        internal static int LineHeightOf(Control grid)
+        {
+            return grid.Font.Height + 9;
         }
 
         /// <summary>Whether the editor shows a text for each value and edits by picking from a list.</summary>
@@ -163,6 +180,7 @@ namespace DevExpress.XtraGrid
         {
             DataGridViewColumn cell = new DataGridViewTextBoxColumn
             {
+                CellTemplate = new TextCell(),
                 DataPropertyName = column.FieldName,
                 HeaderText = column.Header,
                 FillWeight = column.Width,
@@ -194,7 +212,11 @@ namespace DevExpress.XtraGrid
             if (!HasChoices(column.ColumnEdit)) return;
             List<KeyValuePair<object, string>> choices = Choices(column.ColumnEdit);
             DataRowView row = (DataRowView)grid.Rows[e.RowIndex].DataBoundItem;
-            picked = () => row[column.FieldName] = choices[picker.SelectedIndex].Key;
+            picked = () =>
+            {
+                row[column.FieldName] = choices[picker.SelectedIndex].Key;
+                Updated(row);
+            };
             picker.Items.Clear();
             picker.Items.AddRange(choices.Select(c => c.Value).ToArray());
             picker.SelectedIndex = choices.FindIndex(c => Convert.ToString(c.Key) == Convert.ToString(row[column.FieldName]));
@@ -289,6 +311,19 @@ namespace DevExpress.XtraGrid
         }
     }
 
+    /// <summary>A text cell whose editor sits on the row's first line, above any preview line.</summary>
+    internal class TextCell : DataGridViewTextBoxCell
+    {
+        public override void PositionEditingControl(bool setLocation, bool setSize, Rectangle cellBounds, Rectangle cellClip,
+            DataGridViewCellStyle cellStyle, bool singleVerticalBorderAdded, bool singleHorizontalBorderAdded,
+            bool isFirstDisplayedColumn, bool isFirstDisplayedRow)
+        {
+            cellBounds.Height = Math.Min(cellBounds.Height, GridDisplay.LineHeightOf(DataGridView));
+            base.PositionEditingControl(setLocation, setSize, cellBounds, cellClip, cellStyle, singleVerticalBorderAdded,
+                singleHorizontalBorderAdded, isFirstDisplayedColumn, isFirstDisplayedRow);
+        }
+    }
+
     internal class CardDisplay : ViewDisplay
     {
         private readonly FlowLayoutPanel cards = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
@@ -331,7 +366,7 @@ namespace DevExpress.XtraGrid
             TableLayoutPanel card = new TableLayoutPanel
             {
                 ColumnCount = 2,
-                AutoSize = true,
+                Size = new Size(250, 30 + 27 * View.VisibleColumns.Count()),
                 BackColor = SystemColors.Window,
                 Margin = new Padding(6)
             };

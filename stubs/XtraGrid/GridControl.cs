@@ -98,7 +98,6 @@ namespace DevExpress.XtraGrid
     /// </summary>
     public class GridControl : Control, ISupportInitialize
     {
-        private TabControl details;
         private bool detailsQueued;
 
         public GridControl()
@@ -126,10 +125,10 @@ namespace DevExpress.XtraGrid
             get { return DataSource as BindingSource; }
         }
 
-        /// <summary>Ends the edit of the current row and shows the data as it now is.</summary>
+        /// <summary>Ends the edit of the current row (one just started and still empty stays open) and shows the data as it now is.</summary>
         public void RefreshDataSource()
         {
-            Source?.EndEdit();
+            MainView.EndEdit(false);
             MainView.Display?.Reload();
         }
 
@@ -162,9 +161,10 @@ namespace DevExpress.XtraGrid
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
+            if (MainView.Display != null) return;
             if (LevelTree.Nodes.Count > 0)
             {
-                details = new TabControl { Dock = DockStyle.Bottom, Height = 170 };
+                TabControl details = new TabControl { Dock = DockStyle.Bottom, Height = 170 };
                 foreach (GridLevelNode node in LevelTree.Nodes)
                 {
                     TabPage page = new TabPage(node.RelationName);
@@ -193,9 +193,8 @@ namespace DevExpress.XtraGrid
         {
             DataRowView row = Source.Current as DataRowView;
             detailsQueued = false;
-            for (int i = 0; details != null && i < LevelTree.Nodes.Count; i++)
+            foreach (GridLevelNode node in LevelTree.Nodes)
             {
-                GridLevelNode node = LevelTree.Nodes[i];
                 node.LevelTemplate.Display.Bind(row == null || row.IsNew ? null : row.CreateChildView(node.RelationName));
             }
         }

@@ -143,8 +143,16 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Ends the current row's edit, starts a new row and focuses it.</summary>
         public void AddNewRow()
         {
-            Source.EndEdit();
+            EndEdit(true);
             Source.Position = Source.IndexOf(Source.AddNew());
+        }
+
+        /// <summary>Ends the edit of the current row. A new row with nothing in it yet is dropped, or kept open.</summary>
+        internal void EndEdit(bool dropEmptyNewRow)
+        {
+            DataRowView row = Source.Current as DataRowView;
+            if (row == null || !row.IsNew || row.Row.ItemArray.Any(v => !(v is DBNull))) Source.EndEdit();
+            else if (dropEmptyNewRow) Source.CancelEdit();
         }
 
         /// <summary>The navigator's Append.</summary>
@@ -202,7 +210,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum NewItemRowPosition
     {
-        None,
         Top
     }
 
