@@ -6,11 +6,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.Utils.Menu
 {
-    /// <summary>A component that can show context menus for editors, grids and dock panels.</summary>
     public interface IDXMenuManager
     {
     }
@@ -21,18 +21,15 @@ namespace DevExpress.Utils
     public enum HorzAlignment
     {
         Default,
-        Near,
         Center,
         Far
     }
 
-    /// <summary>Serialized image list data from a .resx; the stand-in keeps no images in it.</summary>
-    [Serializable]
+    /// <summary>Image list data from a .resx; the program's .resx holds none, so it is always null.</summary>
     public class ImageCollectionStreamer
     {
     }
 
-    /// <summary>A list of images, each with a key.</summary>
     public class ImageCollection : ISupportInitialize
     {
         private readonly ImageList list = new ImageList();
@@ -44,43 +41,26 @@ namespace DevExpress.Utils
             get { return list.Images; }
         }
 
-        /// <summary>Inserts the image at the index, or adds it when the index is past the end.</summary>
+        /// <summary>Adds the image; the designer inserts them in index order.</summary>
         public void InsertImage(Image image, string name, Type resourceType, int index)
         {
-            if (image == null) return;
-            if (index >= list.Images.Count) list.Images.Add(name, image);
-            else
-            {
-                List<Image> images = new List<Image>();
-                List<string> keys = new List<string>();
-                for (int i = 0; i < list.Images.Count; i++)
-                {
-                    images.Add(list.Images[i]);
-                    keys.Add(list.Images.Keys[i]);
-                }
-                images.Insert(index, image);
-                keys.Insert(index, name);
-                list.Images.Clear();
-                for (int i = 0; i < images.Count; i++) list.Images.Add(keys[i], images[i]);
-            }
+            list.Images.Add(name, image);
         }
 
-        /// <summary>The image at the index, or null when there is none.</summary>
+        /// <summary>The image at the index, or null for -1.</summary>
         public Image GetImage(int index)
         {
-            return index >= 0 && index < list.Images.Count ? list.Images[index] : null;
+            return index < 0 ? null : list.Images[index];
         }
 
         public void BeginInit() { }
         public void EndInit() { }
     }
 
-    /// <summary>An image collection shared by the bars, grids and editors of one form.</summary>
     public class SharedImageCollection : Component, ISupportInitialize
     {
         private readonly ImageCollection imageSource = new ImageCollection();
 
-        public SharedImageCollection() { }
         public SharedImageCollection(IContainer container) { container.Add(this); }
 
         public ImageCollection ImageSource
@@ -118,9 +98,7 @@ namespace DevExpress.Utils
 
         public override string ToString()
         {
-            List<string> lines = new List<string>();
-            foreach (BaseToolTipItem item in items) lines.Add(item.Text);
-            return string.Join(Environment.NewLine, lines);
+            return string.Join(Environment.NewLine, items.Select(item => item.Text));
         }
     }
 
@@ -138,7 +116,6 @@ namespace DevExpress.Utils
         public HorzAlignment HAlignment { get; set; }
     }
 
-    /// <summary>Colors, font and text options of one element of a control.</summary>
     public class AppearanceObject
     {
         private readonly AppearanceOptions options = new AppearanceOptions();

@@ -28,12 +28,6 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item)
-        {
-            Item = item;
-        }
-
-        public BarItem Item { get; private set; }
     }
 
     public class LinkPersistInfo
@@ -79,15 +73,10 @@ namespace DevExpress.XtraBars
 
     public abstract class BarItem
     {
-        protected BarItem()
-        {
-            ImageIndex = -1;
-        }
-
         public string Caption { get; set; }
         public Image Glyph { get; set; }
         public int Id { get; set; }
-        public int ImageIndex { get; set; }
+        public int ImageIndex { get; set; } = -1;
         public string Name { get; set; }
 
         public event ItemClickEventHandler ItemClick;
@@ -95,13 +84,13 @@ namespace DevExpress.XtraBars
         /// <summary>Does what a user's click does: raises ItemClick.</summary>
         public virtual void PerformClick()
         {
-            if (ItemClick != null) ItemClick(this, new ItemClickEventArgs(this));
+            if (ItemClick != null) ItemClick(this, new ItemClickEventArgs());
         }
 
         /// <summary>A menu item (in menus) or a button (in tool and status bars) that clicks this item.</summary>
         internal virtual ToolStripItem CreateLink(BarManager manager, bool menu)
         {
-            Image image = Glyph ?? (manager.Images == null ? null : manager.Images.ImageSource.GetImage(ImageIndex));
+            Image image = Glyph ?? manager.Images.ImageSource.GetImage(ImageIndex);
             ToolStripItem link = menu ? new ToolStripMenuItem(Caption, image) : (ToolStripItem)new ToolStripButton(Caption, image);
             link.Name = Name;
             link.Click += delegate { PerformClick(); };
@@ -232,8 +221,6 @@ namespace DevExpress.XtraBars
             {
                 ToolStrip strip = bar == MainMenu ? new MenuStrip() : bar == StatusBar ? new StatusStrip() : new ToolStrip();
                 strip.Dock = (DockStyle)bar.DockStyle;
-                strip.Text = bar.Text;
-                strip.ShowItemToolTips = true;
                 foreach (LinkPersistInfo info in bar.LinksPersistInfo) strip.Items.Add(info.Item.CreateLink(this, bar == MainMenu));
                 dockControls.Find(c => c.Dock == strip.Dock).Controls.Add(strip);
             }

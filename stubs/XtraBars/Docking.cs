@@ -144,10 +144,11 @@ namespace DevExpress.XtraBars.Docking
     {
         public ControlContainer()
         {
-            base.Dock = DockStyle.Fill;
+            Dock = DockStyle.Fill;
         }
     }
 
+    /// <summary>A tabbed container of panels (the only kind the program docks), or one of its pages.</summary>
     public class DockPanel : Panel
     {
         private DockingStyle dock;
@@ -168,7 +169,7 @@ namespace DevExpress.XtraBars.Docking
         /// <summary>The child panel shown; the others are hidden.</summary>
         public DockPanel ActiveChild
         {
-            get { return activeChild ?? Pages[0]; }
+            get { return activeChild; }
             set
             {
                 activeChild = value;
@@ -230,26 +231,19 @@ namespace DevExpress.XtraBars.Docking
             }
         }
 
-        /// <summary>The child panels, or this panel alone when it has none.</summary>
-        internal List<DockPanel> Pages
+        internal IEnumerable<DockPanel> Pages
         {
-            get
-            {
-                List<DockPanel> pages = Controls.OfType<DockPanel>().ToList();
-                if (pages.Count == 0) pages.Add(this);
-                return pages;
-            }
+            get { return Controls.OfType<DockPanel>(); }
         }
 
         /// <summary>Brings this panel's tab forward.</summary>
         public new bool Focus()
         {
-            DockPanel owner = Parent as DockPanel;
-            if (owner != null) owner.ActiveChild = this;
+            ((DockPanel)Parent).ActiveChild = this;
             return base.Focus();
         }
 
-        /// <summary>Adds the caption bar and, for a tabbed panel, the tabs.</summary>
+        /// <summary>Adds the caption bar and the tabs.</summary>
         internal void Setup(DockManager owner)
         {
             manager = owner;
@@ -261,17 +255,14 @@ namespace DevExpress.XtraBars.Docking
                 BeginInvoke((MethodInvoker)delegate { Visibility = DockVisibility.AutoHide; });
             };
             caption.Items.Add(pin);
-            if (Tabbed)
+            tabs = new ToolStrip { Dock = DockStyle.Bottom, GripStyle = ToolStripGripStyle.Hidden };
+            foreach (DockPanel page in Pages)
             {
-                tabs = new ToolStrip { Dock = DockStyle.Bottom, GripStyle = ToolStripGripStyle.Hidden };
-                foreach (DockPanel page in Pages)
-                {
-                    ToolStripButton tab = new ToolStripButton(page.Text, page.Image) { Tag = page };
-                    tab.Click += delegate { ActiveChild = page; };
-                    tabs.Items.Add(tab);
-                }
-                Controls.Add(tabs);
+                ToolStripButton tab = new ToolStripButton(page.Text, page.Image) { Tag = page };
+                tab.Click += delegate { ActiveChild = page; };
+                tabs.Items.Add(tab);
             }
+            Controls.Add(tabs);
             Controls.Add(caption);
             UpdatePages();
         }
@@ -279,14 +270,9 @@ namespace DevExpress.XtraBars.Docking
         private void UpdatePages()
         {
             if (caption == null) return;
-            DockPanel active = ActiveChild;
-            foreach (DockPanel page in Pages)
-            {
-                if (page != this) page.Visible = page == active;
-            }
-            caption.Items[0].Text = active.Text;
-            if (tabs == null) return;
-            foreach (ToolStripButton tab in tabs.Items) tab.Checked = tab.Tag == active;
+            foreach (DockPanel page in Pages) page.Visible = page == activeChild;
+            caption.Items[0].Text = activeChild.Text;
+            foreach (ToolStripButton tab in tabs.Items) tab.Checked = tab.Tag == activeChild;
         }
     }
 }

@@ -22,7 +22,6 @@ namespace DevExpress.XtraEditors
         private static readonly ToolTip tips = new ToolTip { ShowAlways = true };
         private readonly Label prompt = new Label { ForeColor = SystemColors.GrayText, BackColor = SystemColors.Window };
         private object editValue;
-        private SuperToolTip superTip;
         protected readonly Control Inner;
         protected readonly RepositoryItem properties;
 
@@ -50,10 +49,8 @@ namespace DevExpress.XtraEditors
 
         public SuperToolTip SuperTip
         {
-            get { return superTip; }
             set
             {
-                superTip = value;
                 tips.SetToolTip(Inner, value.ToString());
                 tips.SetToolTip(prompt, value.ToString());
             }
@@ -142,7 +139,7 @@ namespace DevExpress.XtraEditors
 
         protected override void ShowValue()
         {
-            combo.SelectedIndex = Properties.IndexOf(rows, EditValue);
+            combo.SelectedIndex = RepositoryItemLookUpEdit.IndexOf(rows, EditValue);
         }
 
         protected override void OnCreateControl()

@@ -33,24 +33,17 @@ namespace DevExpress.XtraEditors.Controls
         {
             Description = description;
             Value = value;
-            ImageIndex = imageIndex;
         }
 
-        public string Description { get; set; }
-        public object Value { get; set; }
-        public int ImageIndex { get; set; }
-
-        public override string ToString()
-        {
-            return Description;
-        }
+        public string Description { get; }
+        public object Value { get; }
     }
 }
 
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>The settings of one kind of editor, used by an editor control or a grid column.</summary>
-    public class RepositoryItem : Component, ISupportInitialize
+    public class RepositoryItem : ISupportInitialize
     {
         private readonly List<EditorButton> buttons = new List<EditorButton>();
 
@@ -114,11 +107,6 @@ namespace DevExpress.XtraEditors.Repository
         {
             get { return vistaTimeProperties; }
         }
-
-        public override string GetDisplayText(object value)
-        {
-            return value is DateTime ? ((DateTime)value).ToShortDateString() : base.GetDisplayText(value);
-        }
     }
 
     /// <summary>Picks a row of DataSource by its DisplayMember and keeps its ValueMember.</summary>
@@ -140,8 +128,7 @@ namespace DevExpress.XtraEditors.Repository
             set
             {
                 dataSource = value;
-                IBindingList list = value as IBindingList;
-                if (list != null) list.ListChanged += (s, e) => ListChanged?.Invoke(this, EventArgs.Empty);
+                ((IBindingList)value).ListChanged += (s, e) => ListChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -158,8 +145,8 @@ namespace DevExpress.XtraEditors.Repository
             return rows;
         }
 
-        /// <summary>The position in GetRows of the row whose value is the given one, or -1.</summary>
-        public int IndexOf(List<KeyValuePair<object, string>> rows, object value)
+        /// <summary>The position in rows of the one whose value is the given one, or -1.</summary>
+        internal static int IndexOf(List<KeyValuePair<object, string>> rows, object value)
         {
             string key = Convert.ToString(value);
             return key == "" ? -1 : rows.FindIndex(r => Convert.ToString(r.Key) == key);

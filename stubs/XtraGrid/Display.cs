@@ -8,7 +8,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Data;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -108,11 +107,6 @@ namespace DevExpress.XtraGrid
             get { return (GridView)View; }
         }
 
-        private int LineHeight
-        {
-            get { return LineHeightOf(grid); }
-        }
-
         private bool Preview
         {
             get { return GridView.OptionsView.ShowPreview && !string.IsNullOrEmpty(GridView.PreviewFieldName); }
@@ -128,7 +122,7 @@ namespace DevExpress.XtraGrid
         public override void Commit()
         {
             grid.EndEdit();
-            View.EndEdit(true);
+            base.Commit();
         }
 
         /// <summary>A value of the row was edited: its edit is ended and RowUpdated raised, once the grid is done.</summary>
@@ -219,7 +213,7 @@ namespace DevExpress.XtraGrid
             };
             picker.Items.Clear();
             picker.Items.AddRange(choices.Select(c => c.Value).ToArray());
-            picker.SelectedIndex = choices.FindIndex(c => Convert.ToString(c.Key) == Convert.ToString(row[column.FieldName]));
+            picker.SelectedIndex = RepositoryItemLookUpEdit.IndexOf(choices, row[column.FieldName]);
             Rectangle bounds = grid.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
             picker.SetBounds(bounds.X, bounds.Y, bounds.Width, picker.Height);
             picker.DropDownWidth = Math.Max(bounds.Width, 180);
@@ -230,7 +224,7 @@ namespace DevExpress.XtraGrid
 
         private void SetRowHeights()
         {
-            int height = LineHeight + (Preview ? PreviewHeight : 0);
+            int height = LineHeightOf(grid) + (Preview ? PreviewHeight : 0);
             grid.RowTemplate.Height = height;
             foreach (DataGridViewRow row in grid.Rows) row.Height = height;
         }
@@ -257,7 +251,7 @@ namespace DevExpress.XtraGrid
                 e.Graphics.FillRectangle(back, e.CellBounds);
             }
             e.Paint(e.CellBounds, DataGridViewPaintParts.Border);
-            Rectangle bounds = new Rectangle(e.CellBounds.X + 2, e.CellBounds.Y, e.CellBounds.Width - 4, LineHeight);
+            Rectangle bounds = new Rectangle(e.CellBounds.X + 2, e.CellBounds.Y, e.CellBounds.Width - 4, LineHeightOf(grid));
             TextRenderer.DrawText(e.Graphics, Convert.ToString(e.FormattedValue), e.CellStyle.Font, bounds,
                 selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, TextFormatFlags.SingleLine
                 | TextFormatFlags.EndEllipsis | TextFormatFlags.VerticalCenter
@@ -296,7 +290,7 @@ namespace DevExpress.XtraGrid
             for (int i = 0; i < grid.Columns.Count && List != null; i++)
             {
                 GridColumn column = (GridColumn)grid.Columns[i].Tag;
-                if (!column.Summary.Any(s => s.SummaryType == SummaryItemType.Sum)) continue;
+                if (column.Summary.Count == 0) continue;
                 decimal sum = 0;
                 foreach (DataRowView row in List)
                 {

@@ -24,7 +24,6 @@ namespace DevExpress.Data
 
     public enum ColumnSortOrder
     {
-        Ascending,
         Descending
     }
 }
@@ -40,27 +39,21 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraGrid
 {
-    /// <summary>A summary shown for a column; the stand-in shows Sum in the footer.</summary>
-    public class GridSummaryItem
+    public abstract class GridSummaryItem
     {
-        public GridSummaryItem(SummaryItemType summaryType)
-        {
-            SummaryType = summaryType;
-        }
-
-        public SummaryItemType SummaryType { get; set; }
     }
 
+    /// <summary>A column's sum (the only summary the program asks for), shown in the footer.</summary>
     public class GridColumnSummaryItem : GridSummaryItem
     {
-        public GridColumnSummaryItem(SummaryItemType summaryType) : base(summaryType) { }
+        public GridColumnSummaryItem(SummaryItemType summaryType) { }
     }
 
     /// <summary>A summary of each group; kept only, as the stand-in does not group.</summary>
     public class GridGroupSummaryItem : GridSummaryItem
     {
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter,
-            string displayFormat) : base(summaryType) { }
+            string displayFormat) { }
     }
 
     /// <summary>A detail level: the rows that RelationName leads to from a row, shown in LevelTemplate.</summary>

@@ -24,29 +24,27 @@ namespace DevExpress.XtraGrid.Columns
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public bool Visible { get; set; }
-        public int VisibleIndex { get; set; } = -1;
+        public int VisibleIndex { get; set; }
         public int Width { get; set; } = 75;
         public int ImageIndex { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
         public List<GridSummaryItem> Summary { get; } = new List<GridSummaryItem>();
 
-        /// <summary>The header text: Caption, else FieldName.</summary>
         internal string Header
         {
             get { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
         }
     }
 
+    /// <summary>Sorts by the column, descending: the one order the program asks for.</summary>
     public class GridColumnSortInfo
     {
         public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder)
         {
             Column = column;
-            SortOrder = sortOrder;
         }
 
         public GridColumn Column { get; }
-        public ColumnSortOrder SortOrder { get; }
     }
 }
 
@@ -68,7 +66,7 @@ namespace DevExpress.XtraGrid.Views.Base
     /// is a position in that order; a new row started by AddNewRow comes last and is not counted
     /// until it is ended.
     /// </summary>
-    public abstract class BaseView : Component, ISupportInitialize
+    public abstract class BaseView : ISupportInitialize
     {
         private const int InvalidRowHandle = int.MinValue;
 
@@ -94,7 +92,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int FocusedRowHandle
         {
-            get { return Source == null ? InvalidRowHandle : Rows.IndexOf(Source.Current); }
+            get { return Rows.IndexOf(Source.Current); }
         }
 
         /// <summary>What shows this view, once its grid has been shown.</summary>
@@ -102,7 +100,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal BindingSource Source
         {
-            get { return GridControl != null && GridControl.MainView == this ? GridControl.DataSource as BindingSource : null; }
+            get { return GridControl.MainView == this ? GridControl.DataSource as BindingSource : null; }
         }
 
         internal IList Rows
@@ -115,11 +113,10 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex); }
         }
 
-        /// <summary>The handle of the data source's row at that index.</summary>
+        /// <summary>The handle of the data source's row at that index: the index, as only unsorted views are asked.</summary>
         public int GetRowHandle(int dataSourceIndex)
         {
-            if (Source == null || dataSourceIndex < 0 || dataSourceIndex >= Source.Count) return InvalidRowHandle;
-            return SortInfo.Count == 0 ? dataSourceIndex : Rows.IndexOf(Source[dataSourceIndex]);
+            return dataSourceIndex >= 0 && dataSourceIndex < Source.Count ? dataSourceIndex : InvalidRowHandle;
         }
 
         public bool IsGroupRow(int rowHandle)
@@ -137,7 +134,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             DataRowView row = Row(rowHandle);
-            if (row != null) row[column.FieldName] = value ?? DBNull.Value;
+            if (row != null) row[column.FieldName] = value;
         }
 
         /// <summary>Ends the current row's edit, starts a new row and focuses it.</summary>
@@ -176,8 +173,7 @@ namespace DevExpress.XtraGrid.Views.Base
             for (int i = SortInfo.Count - 1; i >= 0; i--)
             {
                 string field = SortInfo[i].Column.FieldName;
-                rows = SortInfo[i].SortOrder == ColumnSortOrder.Descending
-                    ? rows.OrderByDescending(r => r[field], order) : rows.OrderBy(r => r[field], order);
+                rows = rows.OrderByDescending(r => r[field], order);
             }
             return rows.Concat(list.Cast<DataRowView>().Where(r => r.IsNew)).ToList();
         }
@@ -226,7 +222,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public NewItemRowPosition NewItemRowPosition { get; set; }
         public bool ShowFooter { get; set; }
-        public bool ShowGroupPanel { get; set; } = true;
+        public bool ShowGroupPanel { get; set; }
 
         /// <summary>Shows the view's PreviewFieldName under each row.</summary>
         public bool ShowPreview
@@ -242,7 +238,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridOptionsSelection
     {
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public bool EnableAppearanceFocusedCell { get; set; }
     }
 
     /// <summary>A table of rows and columns, with a preview line per row and a footer of sums.</summary>

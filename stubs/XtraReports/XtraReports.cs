@@ -6,7 +6,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -14,16 +13,16 @@ using DevExpress.Utils;
 namespace DevExpress.XtraReports.UI
 {
     /// <summary>
-    /// A report on letter pages, measured in hundredths of an inch: the report header once, then
-    /// the detail band for each row of DataSource/DataMember (once when there is no data source),
-    /// each page's details under the page header.
+    /// A report on letter pages with inch margins, measured in hundredths of an inch: the report
+    /// header once, then the detail band for each row of DataSource/DataMember (once when it is
+    /// not a list), each page's details under the page header.
     /// </summary>
-    public class XtraReport : Component
+    public class XtraReport
     {
         public static readonly Size PageSize = new Size(850, 1100);
+        private const int Margin = 100;
 
         public List<Band> Bands { get; } = new List<Band>();
-        public Margins Margins { get; set; } = new Margins(100, 100, 100, 100);
         public object DataSource { get; set; }
         public string DataMember { get; set; }
         public string DisplayName { get; set; }
@@ -37,10 +36,10 @@ namespace DevExpress.XtraReports.UI
 
             void Place(Band band, object row)
             {
-                if (pages.Count == 0 || y + band.HeightF > PageSize.Height - Margins.Bottom)
+                if (pages.Count == 0 || y + band.HeightF > PageSize.Height - Margin)
                 {
                     pages.Add(new List<XRLabel>());
-                    y = Margins.Top;
+                    y = Margin;
                     headed = false;
                 }
                 if (band is DetailBand && !headed)
@@ -53,7 +52,7 @@ namespace DevExpress.XtraReports.UI
                     pages[pages.Count - 1].Add(new XRLabel
                     {
                         Text = label.GetText(row),
-                        LocationFloat = new PointF(Margins.Left + label.LocationFloat.X, y + label.LocationFloat.Y),
+                        LocationFloat = new PointF(Margin + label.LocationFloat.X, y + label.LocationFloat.Y),
                         SizeF = label.SizeF,
                         Font = label.Font,
                         TextAlignment = label.TextAlignment
@@ -63,7 +62,7 @@ namespace DevExpress.XtraReports.UI
             }
 
             foreach (ReportHeaderBand header in Bands.OfType<ReportHeaderBand>()) Place(header, null);
-            object list = DataSource == null ? null : ListBindingHelper.GetList(DataSource, DataMember);
+            object list = ListBindingHelper.GetList(DataSource, DataMember);
             foreach (object row in list as IList ?? new[] { list })
             {
                 foreach (DetailBand detail in Bands.OfType<DetailBand>()) Place(detail, row);
@@ -72,7 +71,7 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public abstract class Band : Component
+    public abstract class Band
     {
         public List<XRLabel> Controls { get; } = new List<XRLabel>();
         public float HeightF { get; set; }
@@ -90,7 +89,7 @@ namespace DevExpress.XtraReports.UI
     {
     }
 
-    public class XRLabel : Component
+    public class XRLabel
     {
         private static readonly Font DefaultFont = new Font(FontFamily.GenericSansSerif, 9.75F);
 
