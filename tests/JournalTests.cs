@@ -1,8 +1,11 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using Telvetia.Application.Accounting.Personal.Properties;
 using Xunit;
 
 namespace Telvetia.Application.Accounting.Personal.Tests
@@ -109,6 +112,29 @@ namespace Telvetia.Application.Accounting.Personal.Tests
             Assert.Equal(new[] { 0, 2, 1 }, journal.Rows.Cast<DataRow>().Select(r => (int)r["AccountID"]));
             Assert.Equal(1100m, Balance(0));
             Assert.Equal(1040m, Balance(1));
+        }
+
+        [Fact]
+        public void SortingTheAccountGridKeepsEachBalanceOnItsAccount()
+        {
+            // Started on the template book; the chart of accounts is opened and sorted by name
+            // with a click on its Account header, which orders the grid alone.
+            MainFormAccess.EnsureTemplate();
+            Settings.Default.DataFile = "";
+            MainFormAccess.CloseDialogs(form.Show);
+            form.ClickItem("barAccount");
+            DataGridView grid = MainFormAccess.Find<DataGridView>(form.Field<GridControl>("gridAccount"));
+            int column = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Account").Index;
+            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid,
+                new object[] { new DataGridViewCellMouseEventArgs(column, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) });
+            Assert.Equal("Bank Account", grid.Rows[0].Cells[column].FormattedValue);
+            Assert.Equal("Cash", ((DataRowView)form.Field<BindingSource>("accountBindingSource")[0])["Account"]);
+
+            Post(0, 0, 100m, 0m);
+            Post(1, 4, 0m, 100m);
+            form.Call("gridJournal_Leave", null, EventArgs.Empty);
+
+            Assert.Equal(new[] { 100m, 0m, 0m, 0m, 100m }, accounts.Rows.Cast<DataRow>().Take(5).Select(r => (decimal)r["CurrBalance"]));
         }
 
         [Fact]

@@ -11,7 +11,8 @@ namespace Telvetia.Application.Accounting.Personal.Tests
 {
     /// <summary>
     /// Reaches MainForm's private parts the way its own events do. Tests start from MainForm as
-    /// Program creates it and never run the licence check or a path around it.
+    /// Program creates it; a test that shows it passes the licence check's refusal as a user does,
+    /// and none takes a path around the check.
     /// </summary>
     static class MainFormAccess
     {

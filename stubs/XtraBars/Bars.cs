@@ -221,7 +221,16 @@ namespace DevExpress.XtraBars
             {
                 ToolStrip strip = bar == MainMenu ? new MenuStrip() : bar == StatusBar ? new StatusStrip() : new ToolStrip();
                 strip.Dock = (DockStyle)bar.DockStyle;
-                foreach (LinkPersistInfo info in bar.LinksPersistInfo) strip.Items.Add(info.Item.CreateLink(this, bar == MainMenu));
+                BarItem previous = null;
+                foreach (LinkPersistInfo info in bar.LinksPersistInfo)
+                {
+                    ToolStripItem link = info.Item.CreateLink(this, bar == MainMenu);
+                    // A click on the caption beside a check item clicks the check item.
+                    BarCheckItem check = previous as BarCheckItem;
+                    if (check != null && info.Item is BarStaticItem) link.Click += delegate { check.PerformClick(); };
+                    previous = info.Item;
+                    strip.Items.Add(link);
+                }
                 dockControls.Find(c => c.Dock == strip.Dock).Controls.Add(strip);
             }
         }

@@ -8,6 +8,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Data;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -20,6 +21,8 @@ namespace DevExpress.XtraGrid
     /// <summary>Shows a view's columns over a list of rows (the grid's BindingSource or a level's detail rows).</summary>
     internal abstract class ViewDisplay : Panel
     {
+        private bool queued;
+
         protected ViewDisplay(BaseView view)
         {
             View = view;
@@ -49,6 +52,18 @@ namespace DevExpress.XtraGrid
         }
 
         protected abstract void OnListChanged(object sender, ListChangedEventArgs e);
+
+        /// <summary>Shows the rows afresh once the changes under way are done.</summary>
+        protected void ReloadLater()
+        {
+            if (queued || !IsHandleCreated) return;
+            queued = true;
+            BeginInvoke((Action)(() =>
+            {
+                queued = false;
+                Reload();
+            }));
+        }
     }
 
     internal class GridDisplay : ViewDisplay
@@ -68,7 +83,9 @@ namespace DevExpress.XtraGrid
         private readonly Panel bands = new Panel { Dock = DockStyle.Top, Height = 22 };
         private readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 22 };
         private readonly ComboBox picker = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Visible = false };
+        private readonly ViewRows rows = new ViewRows();
         private Action picked;
+        private bool reloading;
 
         public GridDisplay(GridView view) : base(view)
         {
@@ -76,6 +93,17 @@ namespace DevExpress.XtraGrid
             grid.DataError += delegate { };
             grid.CellFormatting += ShowText;
             grid.CellClick += Pick;
+            grid.ColumnHeaderMouseClick += (s, e) =>
+            {
+                if (e.Button == MouseButtons.Left) SortBy((GridColumn)grid.Columns[e.ColumnIndex].Tag);
+            };
+            // The grid shows the rows in the view's order; its current row and the source's are kept the same.
+            grid.CurrentCellChanged += delegate
+            {
+                BindingSource source = List as BindingSource;
+                if (!reloading && source != null && grid.CurrentRow != null) source.Position = source.IndexOf(grid.CurrentRow.DataBoundItem);
+            };
+            if (view.Source != null) view.Source.CurrentChanged += delegate { ShowCurrent(grid.CurrentCell?.ColumnIndex ?? 0); };
             grid.MouseDown += (s, e) =>
             {
                 // A click on a row header makes that row the current one.
@@ -112,11 +140,42 @@ namespace DevExpress.XtraGrid
             get { return GridView.OptionsView.ShowPreview && !string.IsNullOrEmpty(GridView.PreviewFieldName); }
         }
 
+        /// <summary>Shows the list's rows in the view's order, keeping the current row and the scroll position.</summary>
         public override void Reload()
         {
-            if (grid.DataSource != List) grid.DataSource = List;
+            reloading = true;
+            int first = grid.FirstDisplayedScrollingRowIndex, column = grid.CurrentCell?.ColumnIndex ?? 0;
+            if (List == null) grid.DataSource = null;
+            else
+            {
+                rows.Show((ITypedList)List, List == View.Source ? View.Rows : View.Sort(List));
+                if (grid.DataSource != rows) grid.DataSource = rows;
+            }
+            if (first >= 0 && first < grid.Rows.Count) grid.FirstDisplayedScrollingRowIndex = first;
+            reloading = false;
+            ShowCurrent(column);
             grid.Invalidate();
             footer.Invalidate();
+        }
+
+        /// <summary>Makes the source's current row the grid's current row, in that column.</summary>
+        private void ShowCurrent(int column)
+        {
+            BindingSource source = List as BindingSource;
+            int index = source == null || reloading ? -1 : rows.IndexOf(source.Current);
+            if (index >= 0 && grid.CurrentCell?.RowIndex != index) grid.CurrentCell = grid[column, index];
+        }
+
+        /// <summary>Sorts the view by the column whose header was clicked and marks that header.</summary>
+        private void SortBy(GridColumn column)
+        {
+            View.SortBy(column);
+            foreach (DataGridViewColumn shown in grid.Columns)
+            {
+                shown.HeaderCell.SortGlyphDirection = shown.Tag != column ? SortOrder.None
+                    : View.SortInfo[0].SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : SortOrder.Descending;
+            }
+            Reload();
         }
 
         public override void Commit()
@@ -137,14 +196,9 @@ namespace DevExpress.XtraGrid
 
         protected override void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            // Mono's grid adds a second row when a new row is ended; showing the list afresh drops it.
-            BindingSource source = List as BindingSource;
-            if (source != null && grid.Rows.Count > source.Count) BeginInvoke((Action)(() =>
-            {
-                int first = grid.FirstDisplayedScrollingRowIndex;
-                source.ResetBindings(false);
-                if (first >= 0 && first < grid.Rows.Count) grid.FirstDisplayedScrollingRowIndex = first;
-            }));
+            // An edited value is shown as the grid is drawn again; rows added, removed or reloaded are shown afresh.
+            if (e.ListChangedType == ListChangedType.ItemChanged) grid.Invalidate();
+            else ReloadLater();
             footer.Invalidate();
         }
 
@@ -179,6 +233,7 @@ namespace DevExpress.XtraGrid
                 HeaderText = column.Header,
                 FillWeight = column.Width,
                 ReadOnly = HasChoices(column.ColumnEdit),
+                SortMode = DataGridViewColumnSortMode.Programmatic,
                 Tag = column
             };
             if (column.ColumnEdit is RepositoryItemDateEdit) cell.DefaultCellStyle.Format = "d";
@@ -305,6 +360,36 @@ namespace DevExpress.XtraGrid
         }
     }
 
+    /// <summary>
+    /// The rows a grid shows, in its view's order, with the columns of the list they come from. Held
+    /// as objects, so that a row's own change events do not make the grid bind its rows again.
+    /// </summary>
+    internal class ViewRows : BindingList<object>, ITypedList
+    {
+        private ITypedList list;
+
+        /// <summary>Holds these rows of the list in place of the ones it held, and has the grid show them.</summary>
+        public void Show(ITypedList list, IList rows)
+        {
+            this.list = list;
+            RaiseListChangedEvents = false;
+            Clear();
+            foreach (DataRowView row in rows) Add(row);
+            RaiseListChangedEvents = true;
+            ResetBindings();
+        }
+
+        public string GetListName(PropertyDescriptor[] listAccessors)
+        {
+            return list.GetListName(listAccessors);
+        }
+
+        public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors)
+        {
+            return list.GetItemProperties(listAccessors);
+        }
+    }
+
     /// <summary>A text cell whose editor sits on the row's first line, above any preview line.</summary>
     internal class TextCell : DataGridViewTextBoxCell
     {
@@ -322,7 +407,6 @@ namespace DevExpress.XtraGrid
     {
         private readonly FlowLayoutPanel cards = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true };
         private readonly List<Action> showValues = new List<Action>();
-        private bool queued;
 
         public CardDisplay(CardView view) : base(view)
         {
@@ -331,7 +415,6 @@ namespace DevExpress.XtraGrid
 
         public override void Reload()
         {
-            queued = false;
             showValues.Clear();
             cards.SuspendLayout();
             while (cards.Controls.Count > 0) cards.Controls[0].Dispose();
@@ -349,9 +432,7 @@ namespace DevExpress.XtraGrid
             }
             // Rows added, removed or reloaded: the cards are made again once the changes are done.
             showValues.Clear();
-            if (queued || !IsHandleCreated) return;
-            queued = true;
-            BeginInvoke((Action)Reload);
+            ReloadLater();
         }
 
         /// <summary>A card: its caption, then a caption and an editor per visible column.</summary>

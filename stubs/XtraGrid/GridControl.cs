@@ -24,6 +24,7 @@ namespace DevExpress.Data
 
     public enum ColumnSortOrder
     {
+        Ascending,
         Descending
     }
 }
@@ -118,10 +119,11 @@ namespace DevExpress.XtraGrid
             get { return DataSource as BindingSource; }
         }
 
-        /// <summary>Ends the edit of the current row (one just started and still empty stays open) and shows the data as it now is.</summary>
+        /// <summary>Ends the edit of the current row (one just started and still empty stays open) and shows the data as it now is, sorted afresh.</summary>
         public void RefreshDataSource()
         {
             MainView.EndEdit(false);
+            MainView.Resort();
             MainView.Display?.Reload();
         }
 

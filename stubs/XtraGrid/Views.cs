@@ -36,15 +36,17 @@ namespace DevExpress.XtraGrid.Columns
         }
     }
 
-    /// <summary>Sorts by the column, descending: the one order the program asks for.</summary>
+    /// <summary>Sorts by the column in that order.</summary>
     public class GridColumnSortInfo
     {
         public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder)
         {
             Column = column;
+            SortOrder = sortOrder;
         }
 
         public GridColumn Column { get; }
+        public ColumnSortOrder SortOrder { get; }
     }
 }
 
@@ -64,7 +66,8 @@ namespace DevExpress.XtraGrid.Views.Base
     /// <summary>
     /// A view of its GridControl's rows (when it is the MainView) in SortInfo order. A row handle
     /// is a position in that order; a new row started by AddNewRow comes last and is not counted
-    /// until it is ended.
+    /// until it is ended. The order is taken again when rows are added, removed or reloaded, when
+    /// the view is sorted and on RefreshDataSource, so setting a value moves no row under its handle.
     /// </summary>
     public abstract class BaseView : ISupportInitialize
     {
@@ -72,6 +75,9 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private static readonly IComparer<object> order = Comparer<object>.Create((a, b) =>
             a is DBNull ? (b is DBNull ? 0 : -1) : b is DBNull ? 1 : Comparer.Default.Compare(a, b));
+
+        private IList rowsInOrder;
+        private bool watchingSource;
 
         public event RowObjectEventHandler RowUpdated;
 
@@ -105,7 +111,18 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal IList Rows
         {
-            get { return Sort(Source); }
+            get
+            {
+                if (!watchingSource && Source != null)
+                {
+                    Source.ListChanged += (s, e) =>
+                    {
+                        if (e.ListChangedType != ListChangedType.ItemChanged) Resort();
+                    };
+                    watchingSource = true;
+                }
+                return rowsInOrder ?? (rowsInOrder = Sort(Source));
+            }
         }
 
         internal virtual IEnumerable<GridColumn> VisibleColumns
@@ -113,10 +130,10 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex); }
         }
 
-        /// <summary>The handle of the data source's row at that index: the index, as only unsorted views are asked.</summary>
+        /// <summary>The handle of the data source's row at that index: its position in the view's order.</summary>
         public int GetRowHandle(int dataSourceIndex)
         {
-            return dataSourceIndex >= 0 && dataSourceIndex < Source.Count ? dataSourceIndex : InvalidRowHandle;
+            return dataSourceIndex >= 0 && dataSourceIndex < Source.Count ? Rows.IndexOf(Source[dataSourceIndex]) : InvalidRowHandle;
         }
 
         public bool IsGroupRow(int rowHandle)
@@ -173,9 +190,25 @@ namespace DevExpress.XtraGrid.Views.Base
             for (int i = SortInfo.Count - 1; i >= 0; i--)
             {
                 string field = SortInfo[i].Column.FieldName;
-                rows = rows.OrderByDescending(r => r[field], order);
+                rows = SortInfo[i].SortOrder == ColumnSortOrder.Ascending
+                    ? rows.OrderBy(r => r[field], order) : rows.OrderByDescending(r => r[field], order);
             }
             return rows.Concat(list.Cast<DataRowView>().Where(r => r.IsNew)).ToList();
+        }
+
+        /// <summary>A click on the column's header: the view alone is sorted by it, ascending, or the other way when it already is.</summary>
+        internal void SortBy(GridColumn column)
+        {
+            bool ascendingAlready = SortInfo.Count == 1 && SortInfo[0].Column == column && SortInfo[0].SortOrder == ColumnSortOrder.Ascending;
+            SortInfo.Clear();
+            SortInfo.Add(new GridColumnSortInfo(column, ascendingAlready ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending));
+            Resort();
+        }
+
+        /// <summary>The rows are put in order again when next asked for.</summary>
+        internal void Resort()
+        {
+            rowsInOrder = null;
         }
 
         internal Control CreateDisplay()
