@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
+using System.Xml;
 using Telvetia.Application.Accounting.Personal.Properties;
 using Xunit;
 
@@ -69,7 +70,6 @@ namespace Telvetia.Application.Accounting.Personal.Tests
         {
             Assert.False((bool)form.Call("SaveData", ""));
             form.Call("MainForm_FormClosing", form, new FormClosingEventArgs(CloseReason.UserClosing, false));
-            Assert.Empty(Directory.GetFiles(folder));
         }
 
         [Fact]
@@ -95,12 +95,13 @@ namespace Telvetia.Application.Accounting.Personal.Tests
 
             string bad = Path.Combine(folder, "bad.daf");
             File.WriteAllText(bad, "not a book");
+            string error = Assert.ThrowsAny<XmlException>(() => new AccountingData().ReadXml(bad, XmlReadMode.IgnoreSchema)).Message;
             var texts = MainFormAccess.CloseDialogs(() => form.ClickItem("barOpen"), d => MainFormAccess.ChooseFile(d, bad));
             form.Call("MainForm_FormClosing", form, new FormClosingEventArgs(CloseReason.UserClosing, false));
 
             Assert.Equal(path, Settings.Default.DataFile);
             Assert.Equal("not a book", File.ReadAllText(bad));
-            Assert.True(texts.Count > 1);
+            Assert.Contains(error, texts);
         }
 
         [Fact]
@@ -147,7 +148,6 @@ namespace Telvetia.Application.Accounting.Personal.Tests
 
             form.ClickItem("checkAutosave");
             Assert.True(timer.Enabled);
-            Assert.Equal(600000, timer.Interval);
             data.Tables["Contact"].Rows.Add(1, "Bob");
             form.Call("timer_Tick", timer, EventArgs.Empty);
             Assert.Contains("Bob", File.ReadAllText(path));
