@@ -25,12 +25,14 @@ namespace Telvetia.Application.Accounting.Personal
 		}
 		private void barPersonalProfile_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			string datafile = Settings.Default.DataFile;
 			using (ProfileForm f = new ProfileForm())
 			{
 				if (f.ShowDialog() == DialogResult.OK)
 				{
-					// The data file is reloaded only when the profile dialog closes with OK.
-					LoadData(Settings.Default.DataFile);
+					// The data file is reloaded only when the profile dialog closes with OK. One
+					// that cannot be read gives the previous data file back.
+					if (!LoadData(Settings.Default.DataFile)) Settings.Default.DataFile = datafile;
 				}
 			}
 		}

@@ -1242,7 +1242,7 @@ namespace Telvetia.Application.Accounting.Personal
             // 
             this.colCategory2.ColumnEdit = this.repositoryCategoryEdit;
             this.colCategory2.FieldName = "Category";
-            this.colCategory2.ImageIndex = 12;
+            this.colCategory2.ImageIndex = 11;
             this.colCategory2.Name = "colCategory2";
             this.colCategory2.Visible = true;
             this.colCategory2.VisibleIndex = 1;
@@ -1251,7 +1251,7 @@ namespace Telvetia.Application.Accounting.Personal
             // 
             this.colType2.ColumnEdit = this.repositoryTypeEdit;
             this.colType2.FieldName = "Type";
-            this.colType2.ImageIndex = 11;
+            this.colType2.ImageIndex = 12;
             this.colType2.Name = "colType2";
             this.colType2.Visible = true;
             this.colType2.VisibleIndex = 2;

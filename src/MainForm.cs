@@ -285,8 +285,9 @@ namespace Telvetia.Application.Accounting.Personal
             if (File.Exists(filename))
             {
                 // Clearing first makes the loaded file replace the current data rather than merge
-                // with it. If the read then fails, the set is left empty or partly filled, and
-                // false is returned.
+                // with it. If the read then fails, the data held before is put back, and false is
+                // returned.
+                DataSet current = accountingData.Copy();
                 accountingData.Clear();
 
                 try
@@ -298,6 +299,8 @@ namespace Telvetia.Application.Accounting.Personal
                 }
                 catch (Exception ex)
                 {
+                    accountingData.Clear();
+                    accountingData.Merge(current);
                     MessageBox.Show(ex.Message);
                     return false;
                 }
@@ -452,14 +455,15 @@ namespace Telvetia.Application.Accounting.Personal
             }
 
             // Process all journal entry into account balance
-            rowCount = viewJournal.RowCount;
-            // RowCount and row handles cover the rows the view shows, so entries hidden by a
-            // journal filter are left out of the balances.
+            DataTable journal = accountingData.Tables["Journal"];
+            rowCount = journal.Rows.Count;
+            // The journal table is read rather than the view, so entries hidden by a journal
+            // filter still count in the balances.
             for (int r = 0; r < rowCount; r++)
             {
-                int accountid = Convert.ToInt32(viewJournal.GetRowCellValue(r, colAccountID));
-                decimal debit = Convert.ToDecimal(viewJournal.GetRowCellValue(r, colDebit));
-                decimal credit = Convert.ToDecimal(viewJournal.GetRowCellValue(r, colCredit));
+                int accountid = Convert.ToInt32(journal.Rows[r][colAccountID.FieldName]);
+                decimal debit = Convert.ToDecimal(journal.Rows[r][colDebit.FieldName]);
+                decimal credit = Convert.ToDecimal(journal.Rows[r][colCredit.FieldName]);
                 UpdateBalance(accountid, debit, credit);
             }
         }
@@ -659,24 +663,26 @@ namespace Telvetia.Application.Accounting.Personal
         private void MainForm_Load(object sender, EventArgs e)
         {
             // The license is checked before settings and data load. A data file that is missing or
-            // not set makes LoadData fall back to the template.
+            // not set makes LoadData fall back to the template. One that cannot be read is let go,
+            // so closing does not write over it.
             CheckLicense();
             LoadSetting();
-            LoadData(Settings.Default.DataFile);
+            if (!LoadData(Settings.Default.DataFile)) Settings.Default.DataFile = "";
         }
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The save result is ignored and closing is never cancelled. With an empty DataFile
-            // nothing is written.
+            // the save dialog is offered first, and nothing is written if it is cancelled.
+            if (Settings.Default.DataFile == "") barSave_ItemClick(sender, null);
             SaveData(Settings.Default.DataFile);
             SaveSetting();
         }
 
         private void barNew_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Clearing the path means closing the form and generating reports will not write data
-            // until a file is chosen with Save.
+            // Clearing the path means generating reports will not write data until a file is
+            // chosen with Save, and closing the form asks for one.
             Settings.Default.DataFile = "";
             accountingData.Clear();
         }

@@ -66,10 +66,31 @@ namespace Telvetia.Application.Accounting.Personal.Tests
         }
 
         [Fact]
-        public void SaveWithoutDataFileWritesNothing()
+        public void SaveWithoutDataFileWritesNothingAndClosingAsksForAFile()
         {
             Assert.False((bool)form.Call("SaveData", ""));
-            form.Call("MainForm_FormClosing", form, new FormClosingEventArgs(CloseReason.UserClosing, false));
+            form.ClickItem("barNew");
+            data.Tables["Contact"].Rows.Add(0, "Ann");
+            string path = Path.Combine(folder, "new.daf");
+
+            MainFormAccess.CloseDialogs(() => form.Call("MainForm_FormClosing", form, new FormClosingEventArgs(CloseReason.UserClosing, false)),
+                d => MainFormAccess.ChooseFile(d, path));
+
+            Assert.Contains("Ann", File.ReadAllText(path));
+        }
+
+        [Fact]
+        public void StartLetsGoOfADataFileThatCannotBeRead()
+        {
+            string bad = Path.Combine(folder, "bad.daf");
+            File.WriteAllText(bad, "not a book");
+            Settings.Default.DataFile = bad;
+
+            MainFormAccess.CloseDialogs(() => form.Call("MainForm_Load", form, EventArgs.Empty));
+            Assert.Equal("", Settings.Default.DataFile);
+            MainFormAccess.CloseDialogs(() => form.Call("MainForm_FormClosing", form, new FormClosingEventArgs(CloseReason.UserClosing, false)));
+
+            Assert.Equal("not a book", File.ReadAllText(bad));
         }
 
         [Fact]
@@ -102,6 +123,8 @@ namespace Telvetia.Application.Accounting.Personal.Tests
             Assert.Equal(path, Settings.Default.DataFile);
             Assert.Equal("not a book", File.ReadAllText(bad));
             Assert.Contains(error, texts);
+            Assert.Equal("Cash", data.Tables["Account"].Rows[0]["Account"]);
+            Assert.Contains("<Account>Cash</Account>", File.ReadAllText(path));
         }
 
         [Fact]
@@ -133,6 +156,16 @@ namespace Telvetia.Application.Accounting.Personal.Tests
             MainFormAccess.CloseDialogs(() => form.ClickItem("barPersonalProfile"), d =>
             {
                 MainFormAccess.Find<TextBox>(d).Text = path;
+                ((Button)d.AcceptButton).PerformClick();
+            });
+            Assert.Equal(path, Settings.Default.DataFile);
+            Assert.Equal("Cash", data.Tables["Account"].Rows[0]["Account"]);
+
+            string bad = Path.Combine(folder, "bad.daf");
+            File.WriteAllText(bad, "not a book");
+            MainFormAccess.CloseDialogs(() => form.ClickItem("barPersonalProfile"), d =>
+            {
+                MainFormAccess.Find<TextBox>(d).Text = bad;
                 ((Button)d.AcceptButton).PerformClick();
             });
             Assert.Equal(path, Settings.Default.DataFile);

@@ -196,9 +196,15 @@ namespace DevExpress.XtraGrid
 
         protected override void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            // An edited value is shown as the grid is drawn again; rows added, removed or reloaded are shown afresh.
+            // An edited value is shown as the grid is drawn again; rows added are shown afresh once the adding is
+            // done, and rows removed or reloaded at once, so that the grid never draws a row that is gone.
             if (e.ListChangedType == ListChangedType.ItemChanged) grid.Invalidate();
-            else ReloadLater();
+            else if (e.ListChangedType == ListChangedType.ItemAdded) ReloadLater();
+            else
+            {
+                View.Resort();
+                Reload();
+            }
             footer.Invalidate();
         }
 

@@ -161,11 +161,11 @@ namespace DevExpress.XtraGrid.Views.Base
             Source.Position = Source.IndexOf(Source.AddNew());
         }
 
-        /// <summary>Ends the edit of the current row. A new row with nothing in it yet is dropped, or kept open.</summary>
+        /// <summary>Ends the edit of the current row. A new row with nothing but its defaults in it yet is dropped, or kept open.</summary>
         internal void EndEdit(bool dropEmptyNewRow)
         {
             DataRowView row = Source.Current as DataRowView;
-            if (row == null || !row.IsNew || row.Row.ItemArray.Any(v => !(v is DBNull))) Source.EndEdit();
+            if (row == null || !row.IsNew || row.Row.Table.Columns.Cast<DataColumn>().Any(c => !Equals(row.Row[c], c.DefaultValue))) Source.EndEdit();
             else if (dropEmptyNewRow) Source.CancelEdit();
         }
 
