@@ -37,6 +37,13 @@ namespace Telvetia.Application.Accounting.Personal.Tests
             return path;
         }
 
+        string BadFile()
+        {
+            string path = Path.Combine(folder, "bad.daf");
+            File.WriteAllText(path, "not a book");
+            return path;
+        }
+
         [Fact]
         public void StartShowsTodayAndLoadsTheTemplateWhenTheDataFileIsMissing()
         {
@@ -82,8 +89,7 @@ namespace Telvetia.Application.Accounting.Personal.Tests
         [Fact]
         public void StartLetsGoOfADataFileThatCannotBeRead()
         {
-            string bad = Path.Combine(folder, "bad.daf");
-            File.WriteAllText(bad, "not a book");
+            string bad = BadFile();
             Settings.Default.DataFile = bad;
 
             MainFormAccess.CloseDialogs(() => form.Call("MainForm_Load", form, EventArgs.Empty));
@@ -114,8 +120,7 @@ namespace Telvetia.Application.Accounting.Personal.Tests
             Assert.Equal(path, Settings.Default.DataFile);
             Assert.Equal("Cash", data.Tables["Account"].Rows[0]["Account"]);
 
-            string bad = Path.Combine(folder, "bad.daf");
-            File.WriteAllText(bad, "not a book");
+            string bad = BadFile();
             string error = Assert.ThrowsAny<XmlException>(() => new AccountingData().ReadXml(bad, XmlReadMode.IgnoreSchema)).Message;
             var texts = MainFormAccess.CloseDialogs(() => form.ClickItem("barOpen"), d => MainFormAccess.ChooseFile(d, bad));
             form.Call("MainForm_FormClosing", form, new FormClosingEventArgs(CloseReason.UserClosing, false));
@@ -161,8 +166,7 @@ namespace Telvetia.Application.Accounting.Personal.Tests
             Assert.Equal(path, Settings.Default.DataFile);
             Assert.Equal("Cash", data.Tables["Account"].Rows[0]["Account"]);
 
-            string bad = Path.Combine(folder, "bad.daf");
-            File.WriteAllText(bad, "not a book");
+            string bad = BadFile();
             MainFormAccess.CloseDialogs(() => form.ClickItem("barPersonalProfile"), d =>
             {
                 MainFormAccess.Find<TextBox>(d).Text = bad;
