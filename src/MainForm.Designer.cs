@@ -204,7 +204,7 @@ namespace Telvetia.Application.Accounting.Personal
             this.pictureBox7 = new System.Windows.Forms.PictureBox();
             this.buttonNewTrans = new DevExpress.XtraEditors.SimpleButton();
             this.searchTrans = new DevExpress.XtraEditors.SearchLookUpEdit();
-            this.searchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.searchTransView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.lookCreditedAcc = new DevExpress.XtraEditors.LookUpEdit();
             this.memoDesc = new DevExpress.XtraEditors.MemoEdit();
             this.lookDebitedAcc = new DevExpress.XtraEditors.LookUpEdit();
@@ -282,7 +282,7 @@ namespace Telvetia.Application.Accounting.Personal
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox8)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox7)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.searchTrans.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.searchLookUpEdit1View)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.searchTransView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookCreditedAcc.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoDesc.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookDebitedAcc.Properties)).BeginInit();
@@ -2175,7 +2175,7 @@ namespace Telvetia.Application.Accounting.Personal
             this.searchTrans.Properties.NullText = "";
             this.searchTrans.Properties.NullValuePrompt = "(Transaction)";
             this.searchTrans.Properties.ValueMember = "ID";
-            this.searchTrans.Properties.View = this.searchLookUpEdit1View;
+            this.searchTrans.Properties.View = this.searchTransView;
             this.searchTrans.Size = new System.Drawing.Size(337, 22);
             toolTipTitleItem26.Text = "Transaction";
             toolTipItem11.LeftIndent = 6;
@@ -2184,14 +2184,14 @@ namespace Telvetia.Application.Accounting.Personal
             superToolTip3.Items.Add(toolTipItem11);
             this.searchTrans.SuperTip = superToolTip3;
             this.searchTrans.TabIndex = 0;
-            this.searchTrans.EditValueChanged += new System.EventHandler(this.searchLookUpEdit1_EditValueChanged);
+            this.searchTrans.EditValueChanged += new System.EventHandler(this.searchTrans_EditValueChanged);
             // 
-            // searchLookUpEdit1View
+            // searchTransView
             // 
-            this.searchLookUpEdit1View.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
-            this.searchLookUpEdit1View.Name = "searchLookUpEdit1View";
-            this.searchLookUpEdit1View.OptionsSelection.EnableAppearanceFocusedCell = false;
-            this.searchLookUpEdit1View.OptionsView.ShowGroupPanel = false;
+            this.searchTransView.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.searchTransView.Name = "searchTransView";
+            this.searchTransView.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.searchTransView.OptionsView.ShowGroupPanel = false;
             // 
             // lookCreditedAcc
             // 
@@ -2603,7 +2603,7 @@ namespace Telvetia.Application.Accounting.Personal
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox8)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox7)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.searchTrans.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.searchLookUpEdit1View)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.searchTransView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookCreditedAcc.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.memoDesc.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lookDebitedAcc.Properties)).EndInit();

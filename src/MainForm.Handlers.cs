@@ -133,7 +133,7 @@ namespace Telvetia.Application.Accounting.Personal
 		#endregion
 
 		#region searchTransTitle
-		private void searchLookUpEdit1_EditValueChanged(object sender, EventArgs e)
+		private void searchTrans_EditValueChanged(object sender, EventArgs e)
 		{
 			// The selected value is used as a data source index into viewRule, mapped to a row
 			// handle, and that rule's description and accounts fill the entry form.

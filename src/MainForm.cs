@@ -165,7 +165,7 @@ namespace Telvetia.Application.Accounting.Personal
         private CalcEdit calcAmount;
         private MemoEdit memoDesc;
         private SearchLookUpEdit searchTrans;
-        private GridView searchLookUpEdit1View;
+        private GridView searchTransView;
         private LookUpEdit lookCreditedAcc;
         private LookUpEdit lookDebitedAcc;
         private System.Windows.Forms.GroupBox groupBox3;
