@@ -137,10 +137,10 @@ namespace Telvetia.Application.Accounting.Personal
 		{
 			// The selected value is used as a data source index into viewRule, mapped to a row
 			// handle, and that rule's description and accounts fill the entry form.
-			int id = viewRule.GetRowHandle(Convert.ToInt32(searchTrans.EditValue));
-			memoDesc.Text = Convert.ToString(viewRule.GetRowCellValue(id, colRuleDescription));
-			lookDebitedAcc.EditValue = viewRule.GetRowCellValue(id, colDebitedID);
-			lookCreditedAcc.EditValue = viewRule.GetRowCellValue(id, colCreditedID);
+			int rowHandle = viewRule.GetRowHandle(Convert.ToInt32(searchTrans.EditValue));
+			memoDesc.Text = Convert.ToString(viewRule.GetRowCellValue(rowHandle, colRuleDescription));
+			lookDebitedAcc.EditValue = viewRule.GetRowCellValue(rowHandle, colDebitedID);
+			lookCreditedAcc.EditValue = viewRule.GetRowCellValue(rowHandle, colCreditedID);
 		}
 		#endregion
 

@@ -404,10 +404,10 @@ namespace Telvetia.Application.Accounting.Personal
             viewJournal.AddNewRow();
 
             // The entry ID is the view's row count taken after the new row has been started.
-            int rowHandle = viewJournal.RowCount;
+            int entryID = viewJournal.RowCount;
             int focusedRowHandle = viewJournal.FocusedRowHandle;
 
-            viewJournal.SetRowCellValue(focusedRowHandle, colID, rowHandle);
+            viewJournal.SetRowCellValue(focusedRowHandle, colID, entryID);
             viewJournal.SetRowCellValue(focusedRowHandle, colDate, date);
             viewJournal.SetRowCellValue(focusedRowHandle, colTransaction, transaction);
             viewJournal.SetRowCellValue(focusedRowHandle, colFromID, fromid);
