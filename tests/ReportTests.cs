@@ -45,7 +45,7 @@ namespace Telvetia.Application.Accounting.Personal.Tests
         [Fact]
         public void ReportsShowTheFiguresOfTheSavedBook()
         {
-            // The book of the issue after Salary 500 to Cash and Food 200 from Cash.
+            // A book after Salary 500 to Cash and Food 200 from Cash.
             accounts.Rows.Add(0, "Cash", "", "Asset", "Debit", 1000m, 1300m);
             accounts.Rows.Add(1, "Loan", "", "Liability", "Credit", 400m, 400m);
             accounts.Rows.Add(2, "Capital", "", "Equity", "Credit", 600m, 600m);
